@@ -16,6 +16,443 @@ namespace DalreNor
         [Guid("E04B710A-8B36-4E66-9092-C67C95DB7D20")]
         public interface ITalnoNex
         {
+                [DispId(1)]
+                bool modal
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                }
+                [DispId(3)]
+                bool enabled
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(4)]
+                QRect normalGeometry
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                }
+                [DispId(5)]
+                int x
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                }
+                [DispId(6)]
+                int y
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                }
+                [DispId(7)]
+                int width
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                }
+                [DispId(8)]
+                int height
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                }
+                [DispId(10)]
+                int minimumWidth
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(11)]
+                int minimumHeight
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(12)]
+                int maximumWidth
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(13)]
+                int maximumHeight
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(15)]
+                [ComAliasName("stdole.IFontDisp")]
+                stdole.IFontDisp font
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.Interface)]
+                        [return: ComAliasName("stdole.IFontDisp")]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.Interface)]
+                        [param: ComAliasName("stdole.IFontDisp")]
+                        set;
+                }
+                [DispId(16)]
+                MousePointer cursor
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(17)]
+                bool mouseTracking
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(18)]
+                bool tabletTracking
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(19)]
+                FocusPolicy FocusPolicy
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(21)]
+                bool updatesEnabled
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(22)]
+                bool maximized
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                }
+                [DispId(23)]
+                bool fullScreen
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                }
+                [DispId(24)]
+                bool acceptDrops
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(25)]
+                string windowTitle
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(27)]
+                string windowIconText
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(28)]
+                bool windowModified
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(29)]
+                string toolTip
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(30)]
+                int toolTipDuration
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(31)]
+                string statusTip
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(32)]
+                string whatsThis
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(33)]
+                string accessibleName
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(34)]
+                string accessibleDescription
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(36)]
+                bool autoFillBackground
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(37)]
+                string styleSheet
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(39)]
+                string windowFilePath
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In][param: MarshalAs(UnmanagedType.BStr)]
+                        set;
+                }
+                [DispId(41)]
+                int isOpen
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(42)]
+                int CurPage
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(43)]
+                int PrintOutState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(44)]
+                int ShowSigns
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(45)]
+                int SaveAsState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(46)]
+                int ScaleState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(47)]
+                int RotationState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(48)]
+                int PageOverState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(49)]
+                int RecentReadState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(50)]
+                int SealSignState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(51)]
+                int BookmarkState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(52)]
+                int BookmarkEditState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(53)]
+                int LeftButtonState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(54)]
+                int TopToolBarState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(55)]
+                int BottomToolBarState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(56)]
+                int TopBoxState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(57)]
+                int TopFileState
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        get;
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [param: In]
+                        set;
+                }
+                [DispId(58)]
+                string GetVersion
+                {
+                        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+                        [return: MarshalAs(UnmanagedType.BStr)]
+                        get;
+                }
                 [DispId(59)]
                 [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
                 void setEnabled([In] bool p0);
@@ -289,6 +726,34 @@ namespace DalreNor
                 [DispId(9)]
                 [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
                 void OnDelSignature([In] int p_ulIsOk);
+        }
+
+        /// <summary>
+        /// Coclass interface: new TalnoNex() creates TalnoNexClass, which is the control itself.
+        /// </summary>
+        [ComImport]
+        [Guid("E04B710A-8B36-4E66-9092-C67C95DB7D20")]
+        [CoClass(typeof(TalnoNexClass))]
+        public interface TalnoNex : ITalnoNex, ITalnoNexEvents_Event
+        {
+        }
+
+        /// <summary>
+        /// .NET events of the source interface ITalnoNexEvents. The runtime hands each subscription
+        /// to ITalnoNexEvents_EventProvider, which advises a sink on the control's connection point.
+        /// </summary>
+        [ComEventInterface(typeof(ITalnoNexEvents), typeof(ITalnoNexEvents_EventProvider))]
+        [TypeLibType(TypeLibTypeFlags.FHidden)]
+        [ComVisible(false)]
+        public interface ITalnoNexEvents_Event
+        {
+                event ITalnoNexEvents_destroyed_1EventHandler destroyed_1;
+                event ITalnoNexEvents_objectNameChangedEventHandler objectNameChanged;
+                event ITalnoNexEvents_windowTitleChangedEventHandler windowTitleChanged;
+                event ITalnoNexEvents_windowIconTextChangedEventHandler windowIconTextChanged;
+                event ITalnoNexEvents_customContextMenuRequestedEventHandler customContextMenuRequested;
+                event ITalnoNexEvents_OnAddSignatureEventHandler OnAddSignature;
+                event ITalnoNexEvents_OnDelSignatureEventHandler OnDelSignature;
         }
 
         /// <summary>

@@ -2143,4 +2143,134 @@ namespace AxDalreNor
             }
         }
     }
+
+    /// <summary>
+    /// The sink that CreateSink connects to the control's ITalnoNexEvents connection point. Each
+    /// call from the control becomes an event object and is raised on the parent AxTalnoNex, with
+    /// the parent as sender.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxTalnoNexEventMulticaster : DalreNor.ITalnoNexEvents
+    {
+        private AxTalnoNex parent;
+
+        public AxTalnoNexEventMulticaster(AxTalnoNex parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void destroyed_1()
+        {
+            System.EventArgs destroyed_1Event = new System.EventArgs();
+            this.parent.RaiseOndestroyed_1(this.parent, destroyed_1Event);
+        }
+
+        public virtual void objectNameChanged(string p_objectName)
+        {
+            ITalnoNexEvents_objectNameChangedEvent objectNameChangedEvent = new ITalnoNexEvents_objectNameChangedEvent(p_objectName);
+            this.parent.RaiseOnobjectNameChanged(this.parent, objectNameChangedEvent);
+        }
+
+        public virtual void windowTitleChanged(string p_title)
+        {
+            ITalnoNexEvents_windowTitleChangedEvent windowTitleChangedEvent = new ITalnoNexEvents_windowTitleChangedEvent(p_title);
+            this.parent.RaiseOnwindowTitleChanged(this.parent, windowTitleChangedEvent);
+        }
+
+        public virtual void windowIconTextChanged(string p_iconText)
+        {
+            ITalnoNexEvents_windowIconTextChangedEvent windowIconTextChangedEvent = new ITalnoNexEvents_windowIconTextChangedEvent(p_iconText);
+            this.parent.RaiseOnwindowIconTextChanged(this.parent, windowIconTextChangedEvent);
+        }
+
+        public virtual void customContextMenuRequested(DalreNor.QPoint p_pos)
+        {
+            ITalnoNexEvents_customContextMenuRequestedEvent customContextMenuRequestedEvent = new ITalnoNexEvents_customContextMenuRequestedEvent(p_pos);
+            this.parent.RaiseOncustomContextMenuRequested(this.parent, customContextMenuRequestedEvent);
+        }
+
+        public virtual void OnAddSignature(int p_ulIsOk)
+        {
+            ITalnoNexEvents_OnAddSignatureEvent OnAddSignatureEvent = new ITalnoNexEvents_OnAddSignatureEvent(p_ulIsOk);
+            this.parent.RaiseOnOnAddSignature(this.parent, OnAddSignatureEvent);
+        }
+
+        public virtual void OnDelSignature(int p_ulIsOk)
+        {
+            ITalnoNexEvents_OnDelSignatureEvent OnDelSignatureEvent = new ITalnoNexEvents_OnDelSignatureEvent(p_ulIsOk);
+            this.parent.RaiseOnOnDelSignature(this.parent, OnDelSignatureEvent);
+        }
+    }
+
+    public delegate void ITalnoNexEvents_objectNameChangedEventHandler(object sender, ITalnoNexEvents_objectNameChangedEvent e);
+
+    public class ITalnoNexEvents_objectNameChangedEvent
+    {
+        public string p_objectName;
+
+        public ITalnoNexEvents_objectNameChangedEvent(string p_objectName)
+        {
+            this.p_objectName = p_objectName;
+        }
+    }
+
+    public delegate void ITalnoNexEvents_windowTitleChangedEventHandler(object sender, ITalnoNexEvents_windowTitleChangedEvent e);
+
+    public class ITalnoNexEvents_windowTitleChangedEvent
+    {
+        public string p_title;
+
+        public ITalnoNexEvents_windowTitleChangedEvent(string p_title)
+        {
+            this.p_title = p_title;
+        }
+    }
+
+    public delegate void ITalnoNexEvents_windowIconTextChangedEventHandler(object sender, ITalnoNexEvents_windowIconTextChangedEvent e);
+
+    public class ITalnoNexEvents_windowIconTextChangedEvent
+    {
+        public string p_iconText;
+
+        public ITalnoNexEvents_windowIconTextChangedEvent(string p_iconText)
+        {
+            this.p_iconText = p_iconText;
+        }
+    }
+
+    public delegate void ITalnoNexEvents_customContextMenuRequestedEventHandler(object sender, ITalnoNexEvents_customContextMenuRequestedEvent e);
+
+    public class ITalnoNexEvents_customContextMenuRequestedEvent
+    {
+        public DalreNor.QPoint p_pos;
+
+        public ITalnoNexEvents_customContextMenuRequestedEvent(DalreNor.QPoint p_pos)
+        {
+            this.p_pos = p_pos;
+        }
+    }
+
+    public delegate void ITalnoNexEvents_OnAddSignatureEventHandler(object sender, ITalnoNexEvents_OnAddSignatureEvent e);
+
+    public class ITalnoNexEvents_OnAddSignatureEvent
+    {
+        public int p_ulIsOk;
+
+        public ITalnoNexEvents_OnAddSignatureEvent(int p_ulIsOk)
+        {
+            this.p_ulIsOk = p_ulIsOk;
+        }
+    }
+
+    public delegate void ITalnoNexEvents_OnDelSignatureEventHandler(object sender, ITalnoNexEvents_OnDelSignatureEvent e);
+
+    public class ITalnoNexEvents_OnDelSignatureEvent
+    {
+        public int p_ulIsOk;
+
+        public ITalnoNexEvents_OnDelSignatureEvent(int p_ulIsOk)
+        {
+            this.p_ulIsOk = p_ulIsOk;
+        }
+    }
 }
