@@ -1,4 +1,4 @@
-using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using AxDalreNor;
 using DalreNor;
@@ -14,7 +14,7 @@ namespace DalreNor.Tests
             using (var control = new AxTalnoNex())
             {
                 var multicaster = new AxTalnoNexEventMulticaster(control);
-                var senders = new System.Collections.Generic.List<object>();
+                var senders = new List<object>();
                 int addResult = -1;
                 QPoint menuPoint = default(QPoint);
                 AxDalreNor.ITalnoNexEvents_OnAddSignatureEventHandler onAdd = (sender, e) => { senders.Add(sender); addResult = e.p_ulIsOk; };
