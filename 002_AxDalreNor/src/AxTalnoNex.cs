@@ -2068,9 +2068,10 @@ namespace AxDalreNor
         /// </summary>
         internal void RaiseOndestroyed_1(object sender, System.EventArgs e)
         {
-            if ((this.EVENT_destroyed_1 != null))
+            System.EventHandler handler = this.EVENT_destroyed_1;
+            if ((handler != null))
             {
-                this.EVENT_destroyed_1(sender, e);
+                handler(sender, e);
             }
         }
         
@@ -2079,9 +2080,10 @@ namespace AxDalreNor
         /// </summary>
         internal void RaiseOnobjectNameChanged(object sender, ITalnoNexEvents_objectNameChangedEvent e)
         {
-            if ((this.EVENT_objectNameChanged != null))
+            ITalnoNexEvents_objectNameChangedEventHandler handler = this.EVENT_objectNameChanged;
+            if ((handler != null))
             {
-                this.EVENT_objectNameChanged(sender, e);
+                handler(sender, e);
             }
         }
         
@@ -2090,9 +2092,10 @@ namespace AxDalreNor
         /// </summary>
         internal void RaiseOnwindowTitleChanged(object sender, ITalnoNexEvents_windowTitleChangedEvent e)
         {
-            if ((this.EVENT_windowTitleChanged != null))
+            ITalnoNexEvents_windowTitleChangedEventHandler handler = this.EVENT_windowTitleChanged;
+            if ((handler != null))
             {
-                this.EVENT_windowTitleChanged(sender, e);
+                handler(sender, e);
             }
         }
 
@@ -2102,9 +2105,10 @@ namespace AxDalreNor
         /// </summary>
         internal void RaiseOnwindowIconTextChanged(object sender, ITalnoNexEvents_windowIconTextChangedEvent e)
         {
-            if ((this.EVENT_windowIconTextChanged != null))
+            ITalnoNexEvents_windowIconTextChangedEventHandler handler = this.EVENT_windowIconTextChanged;
+            if ((handler != null))
             {
-                this.EVENT_windowIconTextChanged(sender, e);
+                handler(sender, e);
             }
         }
         
@@ -2114,9 +2118,10 @@ namespace AxDalreNor
         /// </summary>
         internal void RaiseOncustomContextMenuRequested(object sender, ITalnoNexEvents_customContextMenuRequestedEvent e)
         {
-            if ((this.EVENT_customContextMenuRequested != null))
+            ITalnoNexEvents_customContextMenuRequestedEventHandler handler = this.EVENT_customContextMenuRequested;
+            if ((handler != null))
             {
-                this.EVENT_customContextMenuRequested(sender, e);
+                handler(sender, e);
             }
         }
         
@@ -2126,9 +2131,10 @@ namespace AxDalreNor
         /// </summary>
         internal void RaiseOnOnAddSignature(object sender, ITalnoNexEvents_OnAddSignatureEvent e)
         {
-            if ((this.EVENT_OnAddSignature != null))
+            ITalnoNexEvents_OnAddSignatureEventHandler handler = this.EVENT_OnAddSignature;
+            if ((handler != null))
             {
-                this.EVENT_OnAddSignature(sender, e);
+                handler(sender, e);
             }
         }
         
@@ -2137,9 +2143,10 @@ namespace AxDalreNor
         /// </summary>
         internal void RaiseOnOnDelSignature(object sender, ITalnoNexEvents_OnDelSignatureEvent e)
         {
-            if ((this.EVENT_OnDelSignature != null))
+            ITalnoNexEvents_OnDelSignatureEventHandler handler = this.EVENT_OnDelSignature;
+            if ((handler != null))
             {
-                this.EVENT_OnDelSignature(sender, e);
+                handler(sender, e);
             }
         }
     }
