@@ -30,55 +30,55 @@ namespace DalreNor {
 
     public ITalnoNexEvents_objectNameChangedEventHandler m_objectNameChangedDelegate;
 
-    public void objectNameChanged(string a) {
+    public void objectNameChanged(string p_objectName) {
       var handler = this.m_objectNameChangedDelegate;
       if (handler != null) {
-        handler(a);
+        handler(p_objectName);
       }
     }
 
     public ITalnoNexEvents_windowTitleChangedEventHandler m_windowTitleChangedDelegate;
 
-    public void windowTitleChanged(string a) {
+    public void windowTitleChanged(string p_title) {
       var handler = this.m_windowTitleChangedDelegate;
       if (handler != null) {
-        handler(a);
+        handler(p_title);
       }
     }
 
     public ITalnoNexEvents_windowIconTextChangedEventHandler m_windowIconTextChangedDelegate;
 
-    public void windowIconTextChanged(string a) {
+    public void windowIconTextChanged(string p_iconText) {
       var handler = this.m_windowIconTextChangedDelegate;
       if (handler != null) {
-        handler(a);
+        handler(p_iconText);
       }
     }
 
     public ITalnoNexEvents_customContextMenuRequestedEventHandler m_customContextMenuRequestedDelegate;
 
-    public void customContextMenuRequested(QPoint a) {
+    public void customContextMenuRequested(QPoint p_pos) {
       var handler = this.m_customContextMenuRequestedDelegate;
       if (handler != null) {
-        handler(a);
+        handler(p_pos);
       }
     }
 
     public ITalnoNexEvents_OnAddSignatureEventHandler m_OnAddSignatureDelegate;
 
-    public void OnAddSignature(int a) {
+    public void OnAddSignature(int p_ulIsOk) {
       var handler = this.m_OnAddSignatureDelegate;
       if (handler != null) {
-        handler(a);
+        handler(p_ulIsOk);
       }
     }
 
     public ITalnoNexEvents_OnDelSignatureEventHandler m_OnDelSignatureDelegate;
 
-    public void OnDelSignature(int a) {
+    public void OnDelSignature(int p_ulIsOk) {
       var handler = this.m_OnDelSignatureDelegate;
       if (handler != null) {
-        handler(a);
+        handler(p_ulIsOk);
       }
     }
 
