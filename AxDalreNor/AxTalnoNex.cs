@@ -1139,35 +1139,35 @@ namespace AxDalreNor
             {
                 // Snapshot of the current invocation list. The loop below retries until no other
                 // thread has replaced the field in between.
-                System.EventHandler EventHandler = this.EVENT_destroyed_1;
-                System.EventHandler EventHandler2;
+                System.EventHandler current = this.EVENT_destroyed_1;
+                System.EventHandler snapshot;
                 do
                 {
-                    EventHandler2 = EventHandler;
-                    System.EventHandler value2 = ((System.EventHandler)(System.Delegate.Combine(EventHandler2, value)));
-                    // CompareExchange stores value2 only if the field still holds the snapshot
-                    // EventHandler2. It returns what was actually there. A different value means
-                    // another thread changed the list, so the loop rebuilds from that newer list.
-                    EventHandler = System.Threading.Interlocked.CompareExchange(ref this.EVENT_destroyed_1, value2, EventHandler2);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Combine(snapshot, value)));
+                    // CompareExchange stores updated only if the field still holds snapshot. It
+                    // returns what was actually there. A different value means another thread
+                    // changed the list, so the loop rebuilds from that newer list.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_destroyed_1, updated, snapshot);
                 }
-                while ((EventHandler != EventHandler2));
+                while ((current != snapshot));
             }
             // Delegate.Remove leaves the list unchanged when value is not subscribed. When value
             // was the last handler the result is null, which the Raise methods treat as no
             // subscribers.
             remove
             {
-                System.EventHandler EventHandler = this.EVENT_destroyed_1;
-                System.EventHandler EventHandler2;
+                System.EventHandler current = this.EVENT_destroyed_1;
+                System.EventHandler snapshot;
                 do
                 {
-                    EventHandler2 = EventHandler;
+                    snapshot = current;
                     // Removes only the last occurrence of value. A handler added twice needs two
                     // removals.
-                    System.EventHandler value2 = ((System.EventHandler)(System.Delegate.Remove(EventHandler2, value)));
-                    EventHandler = System.Threading.Interlocked.CompareExchange(ref this.EVENT_destroyed_1, value2, EventHandler2);
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_destroyed_1, updated, snapshot);
                 }
-                while ((EventHandler != EventHandler2));
+                while ((current != snapshot));
             }
         }
 
@@ -1179,27 +1179,27 @@ namespace AxDalreNor
         {
             add
             {
-                ITalnoNexEvents_objectNameChangedEventHandler ITalnoNexEvents_objectNameChangedEventHandler2 = this.EVENT_objectNameChanged;
-                ITalnoNexEvents_objectNameChangedEventHandler ITalnoNexEvents_objectNameChangedEventHandler3;
+                ITalnoNexEvents_objectNameChangedEventHandler current = this.EVENT_objectNameChanged;
+                ITalnoNexEvents_objectNameChangedEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_objectNameChangedEventHandler3 = ITalnoNexEvents_objectNameChangedEventHandler2;
-                    ITalnoNexEvents_objectNameChangedEventHandler value2 = ((ITalnoNexEvents_objectNameChangedEventHandler)(System.Delegate.Combine(ITalnoNexEvents_objectNameChangedEventHandler3, value)));
-                    ITalnoNexEvents_objectNameChangedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_objectNameChanged, value2, ITalnoNexEvents_objectNameChangedEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_objectNameChangedEventHandler updated = ((ITalnoNexEvents_objectNameChangedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_objectNameChanged, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_objectNameChangedEventHandler2 != ITalnoNexEvents_objectNameChangedEventHandler3));
+                while ((current != snapshot));
             }
             remove
             {
-                ITalnoNexEvents_objectNameChangedEventHandler ITalnoNexEvents_objectNameChangedEventHandler2 = this.EVENT_objectNameChanged;
-                ITalnoNexEvents_objectNameChangedEventHandler ITalnoNexEvents_objectNameChangedEventHandler3;
+                ITalnoNexEvents_objectNameChangedEventHandler current = this.EVENT_objectNameChanged;
+                ITalnoNexEvents_objectNameChangedEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_objectNameChangedEventHandler3 = ITalnoNexEvents_objectNameChangedEventHandler2;
-                    ITalnoNexEvents_objectNameChangedEventHandler value2 = ((ITalnoNexEvents_objectNameChangedEventHandler)(System.Delegate.Remove(ITalnoNexEvents_objectNameChangedEventHandler3, value)));
-                    ITalnoNexEvents_objectNameChangedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_objectNameChanged, value2, ITalnoNexEvents_objectNameChangedEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_objectNameChangedEventHandler updated = ((ITalnoNexEvents_objectNameChangedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_objectNameChanged, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_objectNameChangedEventHandler2 != ITalnoNexEvents_objectNameChangedEventHandler3));
+                while ((current != snapshot));
             }
         }
         
@@ -1210,27 +1210,27 @@ namespace AxDalreNor
         {
             add
             {
-                ITalnoNexEvents_windowTitleChangedEventHandler ITalnoNexEvents_windowTitleChangedEventHandler2 = this.EVENT_windowTitleChanged;
-                ITalnoNexEvents_windowTitleChangedEventHandler ITalnoNexEvents_windowTitleChangedEventHandler3;
+                ITalnoNexEvents_windowTitleChangedEventHandler current = this.EVENT_windowTitleChanged;
+                ITalnoNexEvents_windowTitleChangedEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_windowTitleChangedEventHandler3 = ITalnoNexEvents_windowTitleChangedEventHandler2;
-                    ITalnoNexEvents_windowTitleChangedEventHandler value2 = ((ITalnoNexEvents_windowTitleChangedEventHandler)(System.Delegate.Combine(ITalnoNexEvents_windowTitleChangedEventHandler3, value)));
-                    ITalnoNexEvents_windowTitleChangedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_windowTitleChanged, value2, ITalnoNexEvents_windowTitleChangedEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_windowTitleChangedEventHandler updated = ((ITalnoNexEvents_windowTitleChangedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_windowTitleChanged, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_windowTitleChangedEventHandler2 != ITalnoNexEvents_windowTitleChangedEventHandler3));
+                while ((current != snapshot));
             }
             remove
             {
-                ITalnoNexEvents_windowTitleChangedEventHandler ITalnoNexEvents_windowTitleChangedEventHandler2 = this.EVENT_windowTitleChanged;
-                ITalnoNexEvents_windowTitleChangedEventHandler ITalnoNexEvents_windowTitleChangedEventHandler3;
+                ITalnoNexEvents_windowTitleChangedEventHandler current = this.EVENT_windowTitleChanged;
+                ITalnoNexEvents_windowTitleChangedEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_windowTitleChangedEventHandler3 = ITalnoNexEvents_windowTitleChangedEventHandler2;
-                    ITalnoNexEvents_windowTitleChangedEventHandler value2 = ((ITalnoNexEvents_windowTitleChangedEventHandler)(System.Delegate.Remove(ITalnoNexEvents_windowTitleChangedEventHandler3, value)));
-                    ITalnoNexEvents_windowTitleChangedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_windowTitleChanged, value2, ITalnoNexEvents_windowTitleChangedEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_windowTitleChangedEventHandler updated = ((ITalnoNexEvents_windowTitleChangedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_windowTitleChanged, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_windowTitleChangedEventHandler2 != ITalnoNexEvents_windowTitleChangedEventHandler3));
+                while ((current != snapshot));
             }
         }
         
@@ -1241,27 +1241,27 @@ namespace AxDalreNor
         {
             add
             {
-                ITalnoNexEvents_windowIconTextChangedEventHandler ITalnoNexEvents_windowIconTextChangedEventHandler2 = this.EVENT_windowIconTextChanged;
-                ITalnoNexEvents_windowIconTextChangedEventHandler ITalnoNexEvents_windowIconTextChangedEventHandler3;
+                ITalnoNexEvents_windowIconTextChangedEventHandler current = this.EVENT_windowIconTextChanged;
+                ITalnoNexEvents_windowIconTextChangedEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_windowIconTextChangedEventHandler3 = ITalnoNexEvents_windowIconTextChangedEventHandler2;
-                    ITalnoNexEvents_windowIconTextChangedEventHandler value2 = ((ITalnoNexEvents_windowIconTextChangedEventHandler)(System.Delegate.Combine(ITalnoNexEvents_windowIconTextChangedEventHandler3, value)));
-                    ITalnoNexEvents_windowIconTextChangedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_windowIconTextChanged, value2, ITalnoNexEvents_windowIconTextChangedEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_windowIconTextChangedEventHandler updated = ((ITalnoNexEvents_windowIconTextChangedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_windowIconTextChanged, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_windowIconTextChangedEventHandler2 != ITalnoNexEvents_windowIconTextChangedEventHandler3));
+                while ((current != snapshot));
             }
             remove
             {
-                ITalnoNexEvents_windowIconTextChangedEventHandler ITalnoNexEvents_windowIconTextChangedEventHandler2 = this.EVENT_windowIconTextChanged;
-                ITalnoNexEvents_windowIconTextChangedEventHandler ITalnoNexEvents_windowIconTextChangedEventHandler3;
+                ITalnoNexEvents_windowIconTextChangedEventHandler current = this.EVENT_windowIconTextChanged;
+                ITalnoNexEvents_windowIconTextChangedEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_windowIconTextChangedEventHandler3 = ITalnoNexEvents_windowIconTextChangedEventHandler2;
-                    ITalnoNexEvents_windowIconTextChangedEventHandler value2 = ((ITalnoNexEvents_windowIconTextChangedEventHandler)(System.Delegate.Remove(ITalnoNexEvents_windowIconTextChangedEventHandler3, value)));
-                    ITalnoNexEvents_windowIconTextChangedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_windowIconTextChanged, value2, ITalnoNexEvents_windowIconTextChangedEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_windowIconTextChangedEventHandler updated = ((ITalnoNexEvents_windowIconTextChangedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_windowIconTextChanged, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_windowIconTextChangedEventHandler2 != ITalnoNexEvents_windowIconTextChangedEventHandler3));
+                while ((current != snapshot));
             }
         }
         
@@ -1273,27 +1273,27 @@ namespace AxDalreNor
         {
             add
             {
-                ITalnoNexEvents_customContextMenuRequestedEventHandler ITalnoNexEvents_customContextMenuRequestedEventHandler2 = this.EVENT_customContextMenuRequested;
-                ITalnoNexEvents_customContextMenuRequestedEventHandler ITalnoNexEvents_customContextMenuRequestedEventHandler3;
+                ITalnoNexEvents_customContextMenuRequestedEventHandler current = this.EVENT_customContextMenuRequested;
+                ITalnoNexEvents_customContextMenuRequestedEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_customContextMenuRequestedEventHandler3 = ITalnoNexEvents_customContextMenuRequestedEventHandler2;
-                    ITalnoNexEvents_customContextMenuRequestedEventHandler value2 = ((ITalnoNexEvents_customContextMenuRequestedEventHandler)(System.Delegate.Combine(ITalnoNexEvents_customContextMenuRequestedEventHandler3, value)));
-                    ITalnoNexEvents_customContextMenuRequestedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_customContextMenuRequested, value2, ITalnoNexEvents_customContextMenuRequestedEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_customContextMenuRequestedEventHandler updated = ((ITalnoNexEvents_customContextMenuRequestedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_customContextMenuRequested, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_customContextMenuRequestedEventHandler2 != ITalnoNexEvents_customContextMenuRequestedEventHandler3));
+                while ((current != snapshot));
             }
             remove
             {
-                ITalnoNexEvents_customContextMenuRequestedEventHandler ITalnoNexEvents_customContextMenuRequestedEventHandler2 = this.EVENT_customContextMenuRequested;
-                ITalnoNexEvents_customContextMenuRequestedEventHandler ITalnoNexEvents_customContextMenuRequestedEventHandler3;
+                ITalnoNexEvents_customContextMenuRequestedEventHandler current = this.EVENT_customContextMenuRequested;
+                ITalnoNexEvents_customContextMenuRequestedEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_customContextMenuRequestedEventHandler3 = ITalnoNexEvents_customContextMenuRequestedEventHandler2;
-                    ITalnoNexEvents_customContextMenuRequestedEventHandler value2 = ((ITalnoNexEvents_customContextMenuRequestedEventHandler)(System.Delegate.Remove(ITalnoNexEvents_customContextMenuRequestedEventHandler3, value)));
-                    ITalnoNexEvents_customContextMenuRequestedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_customContextMenuRequested, value2, ITalnoNexEvents_customContextMenuRequestedEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_customContextMenuRequestedEventHandler updated = ((ITalnoNexEvents_customContextMenuRequestedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_customContextMenuRequested, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_customContextMenuRequestedEventHandler2 != ITalnoNexEvents_customContextMenuRequestedEventHandler3));
+                while ((current != snapshot));
             }
         }
         
@@ -1305,27 +1305,27 @@ namespace AxDalreNor
         {
             add
             {
-                ITalnoNexEvents_OnAddSignatureEventHandler ITalnoNexEvents_OnAddSignatureEventHandler2 = this.EVENT_OnAddSignature;
-                ITalnoNexEvents_OnAddSignatureEventHandler ITalnoNexEvents_OnAddSignatureEventHandler3;
+                ITalnoNexEvents_OnAddSignatureEventHandler current = this.EVENT_OnAddSignature;
+                ITalnoNexEvents_OnAddSignatureEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_OnAddSignatureEventHandler3 = ITalnoNexEvents_OnAddSignatureEventHandler2;
-                    ITalnoNexEvents_OnAddSignatureEventHandler value2 = ((ITalnoNexEvents_OnAddSignatureEventHandler)(System.Delegate.Combine(ITalnoNexEvents_OnAddSignatureEventHandler3, value)));
-                    ITalnoNexEvents_OnAddSignatureEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_OnAddSignature, value2, ITalnoNexEvents_OnAddSignatureEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_OnAddSignatureEventHandler updated = ((ITalnoNexEvents_OnAddSignatureEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_OnAddSignature, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_OnAddSignatureEventHandler2 != ITalnoNexEvents_OnAddSignatureEventHandler3));
+                while ((current != snapshot));
             }
             remove
             {
-                ITalnoNexEvents_OnAddSignatureEventHandler ITalnoNexEvents_OnAddSignatureEventHandler2 = this.EVENT_OnAddSignature;
-                ITalnoNexEvents_OnAddSignatureEventHandler ITalnoNexEvents_OnAddSignatureEventHandler3;
+                ITalnoNexEvents_OnAddSignatureEventHandler current = this.EVENT_OnAddSignature;
+                ITalnoNexEvents_OnAddSignatureEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_OnAddSignatureEventHandler3 = ITalnoNexEvents_OnAddSignatureEventHandler2;
-                    ITalnoNexEvents_OnAddSignatureEventHandler value2 = ((ITalnoNexEvents_OnAddSignatureEventHandler)(System.Delegate.Remove(ITalnoNexEvents_OnAddSignatureEventHandler3, value)));
-                    ITalnoNexEvents_OnAddSignatureEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_OnAddSignature, value2, ITalnoNexEvents_OnAddSignatureEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_OnAddSignatureEventHandler updated = ((ITalnoNexEvents_OnAddSignatureEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_OnAddSignature, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_OnAddSignatureEventHandler2 != ITalnoNexEvents_OnAddSignatureEventHandler3));
+                while ((current != snapshot));
             }
         }
         
@@ -1337,27 +1337,27 @@ namespace AxDalreNor
         {
             add
             {
-                ITalnoNexEvents_OnDelSignatureEventHandler ITalnoNexEvents_OnDelSignatureEventHandler2 = this.EVENT_OnDelSignature;
-                ITalnoNexEvents_OnDelSignatureEventHandler ITalnoNexEvents_OnDelSignatureEventHandler3;
+                ITalnoNexEvents_OnDelSignatureEventHandler current = this.EVENT_OnDelSignature;
+                ITalnoNexEvents_OnDelSignatureEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_OnDelSignatureEventHandler3 = ITalnoNexEvents_OnDelSignatureEventHandler2;
-                    ITalnoNexEvents_OnDelSignatureEventHandler value2 = ((ITalnoNexEvents_OnDelSignatureEventHandler)(System.Delegate.Combine(ITalnoNexEvents_OnDelSignatureEventHandler3, value)));
-                    ITalnoNexEvents_OnDelSignatureEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_OnDelSignature, value2, ITalnoNexEvents_OnDelSignatureEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_OnDelSignatureEventHandler updated = ((ITalnoNexEvents_OnDelSignatureEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_OnDelSignature, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_OnDelSignatureEventHandler2 != ITalnoNexEvents_OnDelSignatureEventHandler3));
+                while ((current != snapshot));
             }
             remove
             {
-                ITalnoNexEvents_OnDelSignatureEventHandler ITalnoNexEvents_OnDelSignatureEventHandler2 = this.EVENT_OnDelSignature;
-                ITalnoNexEvents_OnDelSignatureEventHandler ITalnoNexEvents_OnDelSignatureEventHandler3;
+                ITalnoNexEvents_OnDelSignatureEventHandler current = this.EVENT_OnDelSignature;
+                ITalnoNexEvents_OnDelSignatureEventHandler snapshot;
                 do
                 {
-                    ITalnoNexEvents_OnDelSignatureEventHandler3 = ITalnoNexEvents_OnDelSignatureEventHandler2;
-                    ITalnoNexEvents_OnDelSignatureEventHandler value2 = ((ITalnoNexEvents_OnDelSignatureEventHandler)(System.Delegate.Remove(ITalnoNexEvents_OnDelSignatureEventHandler3, value)));
-                    ITalnoNexEvents_OnDelSignatureEventHandler2 = System.Threading.Interlocked.CompareExchange(ref this.EVENT_OnDelSignature, value2, ITalnoNexEvents_OnDelSignatureEventHandler3);
+                    snapshot = current;
+                    ITalnoNexEvents_OnDelSignatureEventHandler updated = ((ITalnoNexEvents_OnDelSignatureEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EVENT_OnDelSignature, updated, snapshot);
                 }
-                while ((ITalnoNexEvents_OnDelSignatureEventHandler2 != ITalnoNexEvents_OnDelSignatureEventHandler3));
+                while ((current != snapshot));
             }
         }
         
