@@ -1452,8 +1452,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("close", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.close();
-            return retVal;
+            return this.ocx.close();
         }
         
         public virtual void raise()
@@ -1486,14 +1485,13 @@ namespace AxDalreNor
             }
             object[] paks = new object[1];
             paks[0] = System.Reflection.Missing.Value;
-            object[] args = paks;
             System.Type t = typeof(DalreNor.ITalnoNex);
             // GetMethod by name alone throws AmbiguousMatchException if ITalnoNex ever declares more
             // than one grab. In that case this lookup would need parameter types.
             System.Reflection.MethodInfo mi = t.GetMethod("grab");
             // Invoke wraps any exception from the control in TargetInvocationException. The
             // overload below lets it surface directly instead.
-            stdole.IPictureDisp p = ((stdole.IPictureDisp)(mi.Invoke(this.ocx, args)));
+            stdole.IPictureDisp p = ((stdole.IPictureDisp)(mi.Invoke(this.ocx, paks)));
             // Converts the COM picture into a System.Drawing.Image.
             return AxHost.GetPictureFromIPicture(p);
         }
@@ -1521,8 +1519,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("OpenLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenLocalFile(p_pdfPath, p_isVisible);
-            return retVal;
+            return this.ocx.OpenLocalFile(p_pdfPath, p_isVisible);
         }
         
         public virtual bool OpenUrlFile(string p_url, bool p_isVisible)
@@ -1531,8 +1528,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("OpenUrlFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenUrlFile(p_url, p_isVisible);
-            return retVal;
+            return this.ocx.OpenUrlFile(p_url, p_isVisible);
         }
         
         /// <summary>
@@ -1562,8 +1558,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SaveAs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SaveAs(p_savePath);
-            return retVal;
+            return this.ocx.SaveAs(p_savePath);
         }
 
         public virtual void CloseFile(int p_index)
@@ -1617,8 +1612,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("Page_GetScale", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Page_GetScale();
-            return retVal;
+            return this.ocx.Page_GetScale();
         }
         
         public virtual string GetFileDir()
@@ -1627,8 +1621,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("GetFileDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFileDir();
-            return retVal;
+            return this.ocx.GetFileDir();
         }
         
         public virtual int GetPagesCount()
@@ -1637,8 +1630,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("GetPagesCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetPagesCount();
-            return retVal;
+            return this.ocx.GetPagesCount();
         }
         
         public virtual int GetSignsCount()
@@ -1647,8 +1639,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("GetSignsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetSignsCount();
-            return retVal;
+            return this.ocx.GetSignsCount();
         }
         
         public virtual void Rotation(int p_rotationAngle)
@@ -1684,8 +1675,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("UpLoadToServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.UpLoadToServer(p_url);
-            return retVal;
+            return this.ocx.UpLoadToServer(p_url);
         }
         
         public virtual string GetCoordinate()
@@ -1694,8 +1684,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("GetCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCoordinate();
-            return retVal;
+            return this.ocx.GetCoordinate();
         }
         
         public virtual void SetCoordinate(string p_coordinate)
@@ -1713,8 +1702,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("GetSealsInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSealsInfo();
-            return retVal;
+            return this.ocx.GetSealsInfo();
         }
         
         public virtual string GetSignsInfo()
@@ -1723,8 +1711,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("GetSignsInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSignsInfo();
-            return retVal;
+            return this.ocx.GetSignsInfo();
         }
         
         /// <summary>
@@ -1737,8 +1724,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SignDesignatedLocation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SignDesignatedLocation(p_pageNo, p_sealIndex, p_x, p_y, p_password);
-            return retVal;
+            return this.ocx.SignDesignatedLocation(p_pageNo, p_sealIndex, p_x, p_y, p_password);
         }
         
         public virtual int SignKeyWord(string p_keyWordStr, int p_sealIndex)
@@ -1747,8 +1733,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SignKeyWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SignKeyWord(p_keyWordStr, p_sealIndex);
-            return retVal;
+            return this.ocx.SignKeyWord(p_keyWordStr, p_sealIndex);
         }
         
         /// <summary>
@@ -1760,8 +1745,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SignBatch", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SignBatch(p_sealIndex, p_startPageNum, p_endPageNum, p_x, p_y);
-            return retVal;
+            return this.ocx.SignBatch(p_sealIndex, p_startPageNum, p_endPageNum, p_x, p_y);
         }
         
         public virtual int SignAcrossPage(int p_sealIndex, int p_startPageNum, int p_endPageNum, float p_x, float p_y, int p_borderIndex)
@@ -1770,8 +1754,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SignAcrossPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SignAcrossPage(p_sealIndex, p_startPageNum, p_endPageNum, p_x, p_y, p_borderIndex);
-            return retVal;
+            return this.ocx.SignAcrossPage(p_sealIndex, p_startPageNum, p_endPageNum, p_x, p_y, p_borderIndex);
         }
         
         public virtual string SearchText(string p_text, bool p_showMessage)
@@ -1780,8 +1763,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SearchText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.SearchText(p_text, p_showMessage);
-            return retVal;
+            return this.ocx.SearchText(p_text, p_showMessage);
         }
         
         public virtual bool GotoText(string p_pos, string p_text)
@@ -1790,8 +1772,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("GotoText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GotoText(p_pos, p_text);
-            return retVal;
+            return this.ocx.GotoText(p_pos, p_text);
         }
         
         public virtual void GotoPos(string p_pos)
@@ -1818,8 +1799,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("LoadLocalSignData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.LoadLocalSignData(p_signData);
-            return retVal;
+            return this.ocx.LoadLocalSignData(p_signData);
         }
         
         public virtual string SavePreSignDataToLocal()
@@ -1828,8 +1808,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SavePreSignDataToLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.SavePreSignDataToLocal();
-            return retVal;
+            return this.ocx.SavePreSignDataToLocal();
         }
         
         public virtual string SaveSignDataToLocal()
@@ -1838,8 +1817,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SaveSignDataToLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.SaveSignDataToLocal();
-            return retVal;
+            return this.ocx.SaveSignDataToLocal();
         }
         
         public virtual int DeleteSignature(string p_password)
@@ -1848,8 +1826,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("DeleteSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DeleteSignature(p_password);
-            return retVal;
+            return this.ocx.DeleteSignature(p_password);
         }
         
         public virtual int CertificateSign(int p_index, string p_cardPin)
@@ -1858,8 +1835,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("CertificateSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.CertificateSign(p_index, p_cardPin);
-            return retVal;
+            return this.ocx.CertificateSign(p_index, p_cardPin);
         }
         
         public virtual string ImportPages(string p_fileName, int p_startPageNo, int p_endPageNo, int p_place)
@@ -1868,8 +1844,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("ImportPages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.ImportPages(p_fileName, p_startPageNo, p_endPageNo, p_place);
-            return retVal;
+            return this.ocx.ImportPages(p_fileName, p_startPageNo, p_endPageNo, p_place);
         }
         
         public virtual bool InsertText(int p_pageNo, int p_x, int p_y, string p_text, int p_fontSize)
@@ -1878,8 +1853,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("InsertText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InsertText(p_pageNo, p_x, p_y, p_text, p_fontSize);
-            return retVal;
+            return this.ocx.InsertText(p_pageNo, p_x, p_y, p_text, p_fontSize);
         }
         
         /// <summary>
@@ -1891,8 +1865,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("OpenStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenStream(p_stream);
-            return retVal;
+            return this.ocx.OpenStream(p_stream);
         }
         
         /// <summary>
@@ -1904,8 +1877,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SaveStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            byte[] retVal = this.ocx.SaveStream();
-            return retVal;
+            return this.ocx.SaveStream();
         }
         
         public virtual bool VerifyPin(string p_cardPin)
@@ -1914,8 +1886,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("VerifyPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VerifyPin(p_cardPin);
-            return retVal;
+            return this.ocx.VerifyPin(p_cardPin);
         }
         
         public virtual bool ShowSignDlg(int p_type)
@@ -1924,8 +1895,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("ShowSignDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShowSignDlg(p_type);
-            return retVal;
+            return this.ocx.ShowSignDlg(p_type);
         }
         
         public virtual bool AddBookmark(string p_str)
@@ -1934,8 +1904,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("AddBookmark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddBookmark(p_str);
-            return retVal;
+            return this.ocx.AddBookmark(p_str);
         }
         
         public virtual bool DeletePage(int p_pageNo)
@@ -1944,8 +1913,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("DeletePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeletePage(p_pageNo);
-            return retVal;
+            return this.ocx.DeletePage(p_pageNo);
         }
         
         public virtual string HbFileWithStream(byte[] p_stream)
@@ -1954,8 +1922,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("HbFileWithStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.HbFileWithStream(p_stream);
-            return retVal;
+            return this.ocx.HbFileWithStream(p_stream);
         }
         
         public virtual string HbFileWithPath(string p_filePath)
@@ -1964,8 +1931,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("HbFileWithPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.HbFileWithPath(p_filePath);
-            return retVal;
+            return this.ocx.HbFileWithPath(p_filePath);
         }
         
         public virtual byte[] SaveToPdf(string p_wordPath)
@@ -1974,8 +1940,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("SaveToPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            byte[] retVal = this.ocx.SaveToPdf(p_wordPath);
-            return retVal;
+            return this.ocx.SaveToPdf(p_wordPath);
         }
         
         public virtual bool ShowCheckDlg()
@@ -1984,8 +1949,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("ShowCheckDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShowCheckDlg();
-            return retVal;
+            return this.ocx.ShowCheckDlg();
         }
         
         /// <summary>
@@ -1997,8 +1961,7 @@ namespace AxDalreNor
             {
                 throw new AxHost.InvalidActiveXStateException("CompressFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CompressFile(p_accuracy);
-            return retVal;
+            return this.ocx.CompressFile(p_accuracy);
         }
         
         public virtual void GoWelcome()
@@ -2168,44 +2131,37 @@ namespace AxDalreNor
 
         public virtual void destroyed_1()
         {
-            System.EventArgs destroyed_1Event = new System.EventArgs();
-            this.parent.RaiseOndestroyed_1(this.parent, destroyed_1Event);
+            this.parent.RaiseOndestroyed_1(this.parent, new System.EventArgs());
         }
 
         public virtual void objectNameChanged(string p_objectName)
         {
-            ITalnoNexEvents_objectNameChangedEvent objectNameChangedEvent = new ITalnoNexEvents_objectNameChangedEvent(p_objectName);
-            this.parent.RaiseOnobjectNameChanged(this.parent, objectNameChangedEvent);
+            this.parent.RaiseOnobjectNameChanged(this.parent, new ITalnoNexEvents_objectNameChangedEvent(p_objectName));
         }
 
         public virtual void windowTitleChanged(string p_title)
         {
-            ITalnoNexEvents_windowTitleChangedEvent windowTitleChangedEvent = new ITalnoNexEvents_windowTitleChangedEvent(p_title);
-            this.parent.RaiseOnwindowTitleChanged(this.parent, windowTitleChangedEvent);
+            this.parent.RaiseOnwindowTitleChanged(this.parent, new ITalnoNexEvents_windowTitleChangedEvent(p_title));
         }
 
         public virtual void windowIconTextChanged(string p_iconText)
         {
-            ITalnoNexEvents_windowIconTextChangedEvent windowIconTextChangedEvent = new ITalnoNexEvents_windowIconTextChangedEvent(p_iconText);
-            this.parent.RaiseOnwindowIconTextChanged(this.parent, windowIconTextChangedEvent);
+            this.parent.RaiseOnwindowIconTextChanged(this.parent, new ITalnoNexEvents_windowIconTextChangedEvent(p_iconText));
         }
 
         public virtual void customContextMenuRequested(DalreNor.QPoint p_pos)
         {
-            ITalnoNexEvents_customContextMenuRequestedEvent customContextMenuRequestedEvent = new ITalnoNexEvents_customContextMenuRequestedEvent(p_pos);
-            this.parent.RaiseOncustomContextMenuRequested(this.parent, customContextMenuRequestedEvent);
+            this.parent.RaiseOncustomContextMenuRequested(this.parent, new ITalnoNexEvents_customContextMenuRequestedEvent(p_pos));
         }
 
         public virtual void OnAddSignature(int p_ulIsOk)
         {
-            ITalnoNexEvents_OnAddSignatureEvent OnAddSignatureEvent = new ITalnoNexEvents_OnAddSignatureEvent(p_ulIsOk);
-            this.parent.RaiseOnOnAddSignature(this.parent, OnAddSignatureEvent);
+            this.parent.RaiseOnOnAddSignature(this.parent, new ITalnoNexEvents_OnAddSignatureEvent(p_ulIsOk));
         }
 
         public virtual void OnDelSignature(int p_ulIsOk)
         {
-            ITalnoNexEvents_OnDelSignatureEvent OnDelSignatureEvent = new ITalnoNexEvents_OnDelSignatureEvent(p_ulIsOk);
-            this.parent.RaiseOnOnDelSignature(this.parent, OnDelSignatureEvent);
+            this.parent.RaiseOnOnDelSignature(this.parent, new ITalnoNexEvents_OnDelSignatureEvent(p_ulIsOk));
         }
     }
 
