@@ -2016,7 +2016,7 @@ namespace AxDalreNor
         protected override void AttachInterfaces()
         {
             try {
-                // If GetOcx returns an object that does not implement IDalreNor.ITalnoNex, the cast
+                // If GetOcx returns an object that does not implement DalreNor.ITalnoNex, the cast
                 // throws and the catch leaves ocx null. After that every property and method here
                 // throws InvalidActiveXStateException instead of reaching the control.
                 this.ocx = ((DalreNor.ITalnoNex)(this.GetOcx()));
